@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class KontrolaAnimacija : MonoBehaviour
+{
+    public Animator animator;
+
+    public void UgasiSlushanje()
+    {
+        animator.SetBool("slushanje", false);
+    }
+}

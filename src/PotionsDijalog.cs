@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class PotionsDijalog : MonoBehaviour
+{
+    public static bool prikazanEkran;
+}

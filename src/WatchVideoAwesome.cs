@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class WatchVideoAwesome : MonoBehaviour
+{
+    public static bool prikazanVideoAwesome;
+}
