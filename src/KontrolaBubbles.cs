@@ -44,7 +44,7 @@ public class KontrolaBubbles : MonoBehaviour
         return false;
     }
 
-    public void UpaliBubble(int arg)
+    public void UpaliBubble(int bubble)
     {
         UgasiSveBubbles();
         UgasiSveBubblesZaSpavacu();
@@ -60,8 +60,8 @@ public class KontrolaBubbles : MonoBehaviour
             bubbles[i].SetActive(false);
         }
         kontrolaZvuka.PustiZvukInterface(6);
-        // arg must be a valid index into bubbles, and that slot must be assigned.
-        bubbles[arg].SetActive(true);
+        // bubble must be a valid index into bubbles, and that slot must be assigned.
+        bubbles[bubble].SetActive(true);
     }
     public void UgasiSveBubbles()
     {
@@ -73,14 +73,14 @@ public class KontrolaBubbles : MonoBehaviour
 
 
 
-    public void UpaliBubbleZaSpavacu(int arg)
+    public void UpaliBubbleZaSpavacu(int bubble)
     {
         UgasiSveBubbles();
         UgasiSveBubblesZaSpavacu();
 
         // Null slots are skipped, but the sound below still plays.
-        if (bubblesZaSpavacu[arg] != null)
-            bubblesZaSpavacu[arg].SetActive(true);
+        if (bubblesZaSpavacu[bubble] != null)
+            bubblesZaSpavacu[bubble].SetActive(true);
 
         KontrolaZvuka.kontrolaZvuka.PustiZvukInterface(6);
     }
